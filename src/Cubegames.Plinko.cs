@@ -7,6 +7,47 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace ZalmeNo.Internal.Proto.CubeGames {
 
+/// <summary>Holder for reflection information generated from cubegames_plinko.proto</summary>
+public static partial class CubegamesPlinkoReflection {
+
+  #region Descriptor
+  /// <summary>File descriptor for cubegames_plinko.proto</summary>
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
+  private static pbr::FileDescriptor descriptor;
+
+  static CubegamesPlinkoReflection() {
+    byte[] descriptorData = global::System.Convert.FromBase64String(
+        string.Concat(
+          "ChZjdWJlZ2FtZXNfcGxpbmtvLnByb3RvEgljdWJlZ2FtZXMiCwoJUE1lc3Nh",
+          "Z2UwIgsKCVBNZXNzYWdlMSILCglQTWVzc2FnZTIiCwoJUE1lc3NhZ2UzIgsK",
+          "CVBNZXNzYWdlNCILCglQTWVzc2FnZTUiUAoMUFBsaW5rb1doZWVsEg0KBXBs",
+          "YWNlGAEgASgNEg0KBWV2ZW50GAIgASgJEiIKA3N1YhgDIAMoCzIVLmN1YmVn",
+          "YW1lcy5QUGxpbmtvU3ViIoIBCgpQUGxpbmtvU3ViEg4KBmFtb3VudBgBIAEo",
+          "AxINCgVldmVudBgCIAEoCRINCgVtdWx0aRgDIAEoBRIRCgluZXh0TXVsdGkY",
+          "BCABKAUSDAoEZ29hbBgFIAEoBRIlCgVsZWFmcxgGIAMoCzIWLmN1YmVnYW1l",
+          "cy5QUGxpbmtvTGVhZiI9CgtQUGxpbmtvTGVhZhINCgVtdWx0aRgDIAEoBRIR",
+          "CgluZXh0TXVsdGkYBCABKAUSDAoEZ29hbBgFIAEoBUIjqgIgWmFsbWVOby5J",
+          "bnRlcm5hbC5Qcm90by5DdWJlR2FtZXNiBnByb3RvMw=="));
+    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+        new pbr::FileDescriptor[] { },
+        new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+          null,
+          null,
+          null,
+          null,
+          null,
+          null,
+          new pbr::GeneratedClrTypeInfo(typeof(global::ZalmeNo.Internal.Proto.CubeGames.PPlinkoWheel), global::ZalmeNo.Internal.Proto.CubeGames.PPlinkoWheel.Parser, new[]{ "Place", "Event", "Sub" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::ZalmeNo.Internal.Proto.CubeGames.PPlinkoSub), global::ZalmeNo.Internal.Proto.CubeGames.PPlinkoSub.Parser, new[]{ "Amount", "Event", "Multi", "NextMulti", "Goal", "Leafs" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::ZalmeNo.Internal.Proto.CubeGames.PPlinkoLeaf), global::ZalmeNo.Internal.Proto.CubeGames.PPlinkoLeaf.Parser, new[]{ "Multi", "NextMulti", "Goal" }, null, null, null, null)
+        }));
+  }
+  #endregion
+
+}
+
 #region Messages
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
